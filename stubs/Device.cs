@@ -56,17 +56,14 @@ namespace Android.Views {
 
 namespace Java.Util {
 	public class Locale : global::Java.Lang.Object {
+		// Only the country is read here.
 		public Locale (string language, string country)
 		{
-			Language = language;
 			Country = country;
 		}
 
-		public string Language { get; }
 		public string Country { get; }
 	}
 
-	public interface IComparator {
-		int Compare (global::Java.Lang.Object o1, global::Java.Lang.Object o2);
-	}
+	public interface IComparator {}
 }
